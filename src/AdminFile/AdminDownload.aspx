@@ -1,0 +1,1 @@
+<%@ Page Language="C#" AutoEventWireup="true" CodeFile="AdminDownload.aspx.cs" Inherits="DownloadFile" %>
